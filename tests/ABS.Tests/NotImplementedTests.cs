@@ -1,9 +1,8 @@
-using ABS;
 using MarsFramework;
-using MarsFramework.Entities;
-using Obvifen.MMS.Entities.Performance;
+using Obvifen.MMS.Entities.Common;
+using Obvifen.MMS.Entities.Participant;
 using Obvifen.MMS.Entities.PointsBank;
-using System;
+using System.Collections.ObjectModel;
 using Xunit;
 
 namespace ABS.Tests
@@ -13,12 +12,20 @@ namespace ABS.Tests
         [Fact]
         public void CancelPointsAnswersNotImplemented()
         {
-            var data = new ImplementationDataObject { MethodData = new CancelPointsSearchOptions(), appData = new ApplicationData(), iEvent = new MMSEvent { TransactionID = Guid.NewGuid() } };
+            CancelPointsSearchResult result = new ABSPointBankService().CancelPoints(Bank.Data(new CancelPointsSearchOptions()));
 
-            CancelPointsSearchResult result = new ABSPointBankService().CancelPoints(data);
+            Bank.AssertStatus(ErrorFields.NOT_IMPLEMENTED, result.status);
+        }
 
-            Assert.Equal(2, result.status.StatusCode);
-            Assert.Equal("Not Implemented", result.status.StatusMessage);
+        [Fact]
+        public void OtherJobsWithoutABankCallAnswerNotImplemented()
+        {
+            var participants = new ABSParticipantService();
+
+            Bank.AssertStatus(ErrorFields.NOT_IMPLEMENTED, new ABSPointBankService().Demographics(Bank.Data(new ParticipantIdentity())).status);
+            Bank.AssertStatus(ErrorFields.NOT_IMPLEMENTED, participants.ParticipantConfiguration(Bank.Data("token")).status);
+            Bank.AssertStatus(ErrorFields.NOT_IMPLEMENTED, participants.ParticipantDemographics(Bank.Data("token")).status);
+            Bank.AssertStatus(ErrorFields.NOT_IMPLEMENTED, participants.ParticipantToken(Bank.Data(new Collection<NameValueParameter>())).status);
         }
     }
 }
