@@ -598,8 +598,18 @@ namespace ABS
             }
             finally
             {
-                // Only the reference is dropped here; the WCF client is neither closed nor aborted
-                // in this method.
+                // The WCF client is closed, or aborted where it cannot be closed, before the reference is dropped.
+                if (absService != null)
+                {
+                    try
+                    {
+                        absService.Close();
+                    }
+                    catch
+                    {
+                        absService.Abort();
+                    }
+                }
                 absService = null;
             }
 

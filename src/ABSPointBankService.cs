@@ -2376,21 +2376,23 @@ namespace ABS
                             accountInfoSResults.participant.contactInformation.contactInformation.contactName.title = absPaticipantResponse.participantAccount.demographics.prefix;
                             accountInfoSResults.participant.contactInformation.contactInformation.contactName.suffix = absPaticipantResponse.participantAccount.demographics.suffix;
 
-                            // To populate Phone Number Object
-                            if (accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers != null && accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers.Count > 0)
+                            // To populate Phone Number Object: one contact number for each phone the bank holds
+                            foreach (PhoneType phoneType in new PhoneType[] { PhoneType.BUSINESS, PhoneType.HOME, PhoneType.FAX })
                             {
-                                foreach (ContactNumber contactNumber in accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers)
-                                {
-                                    if (contactNumber.phoneType.ToString() == "OfficePhone")
-                                        contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.businessPhone;
+                                ContactNumber contactNumber = new ContactNumber();
+                                contactNumber.phoneType = phoneType;
 
-                                    if (contactNumber.phoneType.ToString() == "HomePhone")
-                                        contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.homePhone;
+                                if (contactNumber.phoneType == PhoneType.BUSINESS)
+                                    contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.businessPhone;
 
-                                    if (contactNumber.phoneType.ToString() == "FaxPhone")
-                                        contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.faxPhone;
+                                if (contactNumber.phoneType == PhoneType.HOME)
+                                    contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.homePhone;
 
-                                }
+                                if (contactNumber.phoneType == PhoneType.FAX)
+                                    contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.faxPhone;
+
+                                if (!string.IsNullOrEmpty(contactNumber.phoneNumber))
+                                    accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers.Add(contactNumber);
                             }
 
                             accountInfoSResults.participant.contactInformation.contactInformation.emailAddress = absPaticipantResponse.participantAccount.demographics.emailAddress;
@@ -2657,6 +2659,24 @@ namespace ABS
         #region Provider Interaction Methods
 
         /// <summary>
+        /// Closes the ABS Webservice client, or aborts it where it cannot be closed, such as after a fault
+        /// </summary>
+        /// <param name="absWebServiceClient">ABS Webservice client, null where it was never created</param>
+        private static void CloseWebServiceClient(ABSWebServiceClient absWebServiceClient)
+        {
+            if (absWebServiceClient == null)
+                return;
+            try
+            {
+                absWebServiceClient.Close();
+            }
+            catch
+            {
+                absWebServiceClient.Abort();
+            }
+        }
+
+        /// <summary>
         /// Calls the ABS Webservice for the Point Balance
         /// </summary>
         /// <param name="pointBalanceRequest">ABS Point Balance Request Object</param>
@@ -2736,7 +2756,7 @@ namespace ABS
             }
             finally
             {
-                // The client is only dereferenced here; it is not closed or aborted.
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -2817,6 +2837,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -2897,6 +2918,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -2977,6 +2999,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -3057,6 +3080,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -3137,6 +3161,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -3215,6 +3240,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -3293,6 +3319,7 @@ namespace ABS
             }
             finally
             {
+                CloseWebServiceClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 

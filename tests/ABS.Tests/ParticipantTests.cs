@@ -32,6 +32,7 @@ namespace ABS.Tests
             var demographics = new ParticipantDemographics
             {
                 contactName = new ContactName { firstName = "Jane", lastName = "Doe" },
+                contactNumbers = new Collection<ContactNumber> { new ContactNumber { phoneType = PhoneType.HOME, phoneNumber = "555-0100" } },
                 addresses = new Collection<Address> { new Address { addressLine1 = "1 Main Street", city = "Springfield" } },
                 emailAddress = "jane@example.com",
             };
@@ -49,6 +50,7 @@ namespace ABS.Tests
             ParticipantDemographics shown = result.participant.contactInformation.contactInformation;
             Assert.Equal("Jane Doe jane@example.com", shown.contactName.firstName + " " + shown.contactName.lastName + " " + shown.emailAddress);
             Assert.Equal("1 Main Street Springfield", shown.addresses.Single().addressLine1 + " " + shown.addresses.Single().city);
+            Assert.Equal(new[] { "HOME 555-0100" }, shown.contactNumbers.Select(n => n.phoneType + " " + n.phoneNumber));
             ParticipantConfigurations shownConfigurations = result.participant.participantConfigurations;
             Assert.Equal("Jane's points JANE DOE", shownConfigurations.accountName + " " + shownConfigurations.participantMiscConfigurations.Single().parameterValue);
             Assert.Equal(new bool?[] { false, true, false }, new[] { shownConfigurations.issuanceStatus, shownConfigurations.allowRedemption, shownConfigurations.accountCanceled });
