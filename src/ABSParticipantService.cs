@@ -599,17 +599,7 @@ namespace ABS
             finally
             {
                 // The WCF client is closed, or aborted where it cannot be closed, before the reference is dropped.
-                if (absService != null)
-                {
-                    try
-                    {
-                        absService.Close();
-                    }
-                    catch
-                    {
-                        absService.Abort();
-                    }
-                }
+                ABSPointBankService.CloseWebServiceClient(absService);
                 absService = null;
             }
 

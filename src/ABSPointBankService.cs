@@ -2662,7 +2662,7 @@ namespace ABS
         /// Closes the ABS Webservice client, or aborts it where it cannot be closed, such as after a fault
         /// </summary>
         /// <param name="absWebServiceClient">ABS Webservice client, null where it was never created</param>
-        private static void CloseWebServiceClient(ABSWebServiceClient absWebServiceClient)
+        internal static void CloseWebServiceClient(ABSWebServiceClient absWebServiceClient)
         {
             if (absWebServiceClient == null)
                 return;
