@@ -399,7 +399,7 @@ namespace ABS
         /// Second step of account info. It fetches participant details using the numbers returned
         /// by the account lookup.
         /// </summary>
-        public AccountInfoSearchResult getParticipantInfo(AccountInfoResponse getAccntInforesponse, ApplicationData appData, IEvent iEvent)
+        public AccountInfoSearchResult getParticipantInfo(AccountInfoResponse absAccountInfoResponse, ApplicationData appData, IEvent iEvent)
         {
             AccountInfoSearchResult participantSearchResult = null;
 
@@ -415,7 +415,7 @@ namespace ABS
                 if (validationStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
                     // Build Mars request for ABS
-                    ParticipantInfoRequest absRequest = this.BuildGetParticipantInfoRequest(getAccntInforesponse, appData);
+                    ParticipantInfoRequest absRequest = this.BuildGetParticipantInfoRequest(absAccountInfoResponse, appData);
 
                     // Call ABS & process ABS response into marsEntity Response
                     this.ProcessGetParticipantInfoResponse(absRequest, ref participantSearchResult);
@@ -2266,7 +2266,7 @@ namespace ABS
             ServiceStatus serviceStatus;
             AccountInfoResponse absAccountInfoResponse;
 
-            AccountInfoSearchResult marsGetAccntInfResponse = new AccountInfoSearchResult(); ;
+            AccountInfoSearchResult accountInfoResponse = new AccountInfoSearchResult();
             try
             {
                 //To Call Account INFO  
@@ -2281,20 +2281,20 @@ namespace ABS
                         if (absAccountInfoResponse.accountInfoSuccess)
                         {
                             //To Call Get Participant Info 
-                            marsGetAccntInfResponse = getParticipantInfo(absAccountInfoResponse, appData, iEvent);
+                            accountInfoResponse = getParticipantInfo(absAccountInfoResponse, appData, iEvent);
 
                         }
                         else if (absAccountInfoResponse.accountInfoFailure != null)
-                            marsGetAccntInfResponse.status = this.GetMarsStatusFromABSResponse(absAccountInfoResponse.accountInfoFailure, absAccountInfoResponse.publicMessage);
+                            accountInfoResponse.status = this.GetMarsStatusFromABSResponse(absAccountInfoResponse.accountInfoFailure, absAccountInfoResponse.publicMessage);
                     }
                 }
                 else
                 {
                     // The transport-level status, such as a timeout or fault mapping, is passed
                     // through unchanged.
-                    marsGetAccntInfResponse.status = serviceStatus;
+                    accountInfoResponse.status = serviceStatus;
                 }
-                return marsGetAccntInfResponse;
+                return accountInfoResponse;
             }
             catch
             {
@@ -2307,8 +2307,8 @@ namespace ABS
         /// Process GetParticipant Info Response
         /// </summary>
         /// <param name="absParticipantInfoRequest">ABS Request Object</param>
-        /// <param name="accountInfoSResults">AccountInfoSearch Result Object</param>
-        private void ProcessGetParticipantInfoResponse(ParticipantInfoRequest absParticipantInfoRequest, ref AccountInfoSearchResult accountInfoSResults)
+        /// <param name="accountInfoResponse">AccountInfoSearch Result Object</param>
+        private void ProcessGetParticipantInfoResponse(ParticipantInfoRequest absParticipantInfoRequest, ref AccountInfoSearchResult accountInfoResponse)
         {
             try
             {
@@ -2316,65 +2316,65 @@ namespace ABS
                 ServiceStatus serviceStatus;
 
                 // Call ABS for sending participant request
-                ParticipantInfoResponse absPaticipantResponse = this.InitializeABSForGetParticipantInfo(absParticipantInfoRequest, out serviceStatus);
+                ParticipantInfoResponse absParticipantResponse = this.InitializeABSForGetParticipantInfo(absParticipantInfoRequest, out serviceStatus);
 
                 // If webservice call is successful serialize XML into MarsEntity response
                 if (serviceStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
-                    if (absPaticipantResponse != null)
+                    if (absParticipantResponse != null)
                     {
                         // Check Response Status
-                        if (absPaticipantResponse.participantInfoSuccess)
+                        if (absParticipantResponse.participantInfoSuccess)
                         {
                             #region Initialising Participant object
 
-                            accountInfoSResults.participant = new Participant();
-                            accountInfoSResults.participant.contactInformation = new IndividualInformation();
-                            accountInfoSResults.participant.contactInformation.contactInformation = new ParticipantDemographics();
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactName = new ContactName();
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
-                            accountInfoSResults.participant.contactInformation.contactInformation.addresses = new Collection<Address>();
+                            accountInfoResponse.participant = new Participant();
+                            accountInfoResponse.participant.contactInformation = new IndividualInformation();
+                            accountInfoResponse.participant.contactInformation.contactInformation = new ParticipantDemographics();
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactName = new ContactName();
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
+                            accountInfoResponse.participant.contactInformation.contactInformation.addresses = new Collection<Address>();
                             Address sourceAddress = new Address();
-                            accountInfoSResults.participant.participantConfigurations = new ParticipantConfigurations();
-                            accountInfoSResults.participant.participantIdentity = new ParticipantIdentity();
-                            accountInfoSResults.participant.participantIdentity.accountParms = new Collection<AccountParm>();
-                            accountInfoSResults.status = new ServiceStatus();
+                            accountInfoResponse.participant.participantConfigurations = new ParticipantConfigurations();
+                            accountInfoResponse.participant.participantIdentity = new ParticipantIdentity();
+                            accountInfoResponse.participant.participantIdentity.accountParms = new Collection<AccountParm>();
+                            accountInfoResponse.status = new ServiceStatus();
                             #endregion
                             #region AccountParms
                             // The client, product and participant numbers are added only when
                             // non-empty. The names used here differ from the names
                             // BuildIssuePointsRequest reads ("SubClient", "Product",
                             // "ParticipantNumber").
-                            if(absPaticipantResponse.clientNumber.ToString().Length>0)
+                            if(absParticipantResponse.clientNumber.ToString().Length>0)
                             {
                                 AccountParm clientNumberAccountParms = new AccountParm();
                                 clientNumberAccountParms.parmName = "clientNumber";
-                                clientNumberAccountParms.parmValue = absPaticipantResponse.clientNumber;
-                                accountInfoSResults.participant.participantIdentity.accountParms.Add(clientNumberAccountParms);
+                                clientNumberAccountParms.parmValue = absParticipantResponse.clientNumber;
+                                accountInfoResponse.participant.participantIdentity.accountParms.Add(clientNumberAccountParms);
                             }
 
-                            if (absPaticipantResponse.productNumber.ToString().Length > 0)
+                            if (absParticipantResponse.productNumber.ToString().Length > 0)
                             {
                                 AccountParm productNumberAccountParms = new AccountParm();
                                 productNumberAccountParms.parmName = "productNumber";
-                                productNumberAccountParms.parmValue = absPaticipantResponse.productNumber;
-                                accountInfoSResults.participant.participantIdentity.accountParms.Add(productNumberAccountParms);
+                                productNumberAccountParms.parmValue = absParticipantResponse.productNumber;
+                                accountInfoResponse.participant.participantIdentity.accountParms.Add(productNumberAccountParms);
                             }
 
-                            if (absPaticipantResponse.participantNumber.ToString().Length > 0)
+                            if (absParticipantResponse.participantNumber.ToString().Length > 0)
                             {
                                 AccountParm participantNumberAccountParms = new AccountParm();
                                 participantNumberAccountParms.parmName = "paxNumber";
-                                participantNumberAccountParms.parmValue = absPaticipantResponse.participantNumber;
-                                accountInfoSResults.participant.participantIdentity.accountParms.Add(participantNumberAccountParms);
+                                participantNumberAccountParms.parmValue = absParticipantResponse.participantNumber;
+                                accountInfoResponse.participant.participantIdentity.accountParms.Add(participantNumberAccountParms);
                             }
                             #endregion
-                            #region To add Participant Demographic details to Emity object
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactName.lastName = absPaticipantResponse.participantAccount.demographics.lastName;
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactName.firstName = absPaticipantResponse.participantAccount.demographics.firstName;
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactName.middleInitial = absPaticipantResponse.participantAccount.demographics.middleInitial;
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactName.title = absPaticipantResponse.participantAccount.demographics.prefix;
-                            accountInfoSResults.participant.contactInformation.contactInformation.contactName.suffix = absPaticipantResponse.participantAccount.demographics.suffix;
+                            #region To add Participant Demographic details to Entity object
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactName.lastName = absParticipantResponse.participantAccount.demographics.lastName;
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactName.firstName = absParticipantResponse.participantAccount.demographics.firstName;
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactName.middleInitial = absParticipantResponse.participantAccount.demographics.middleInitial;
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactName.title = absParticipantResponse.participantAccount.demographics.prefix;
+                            accountInfoResponse.participant.contactInformation.contactInformation.contactName.suffix = absParticipantResponse.participantAccount.demographics.suffix;
 
                             // To populate Phone Number Object: one contact number for each phone the bank holds
                             foreach (PhoneType phoneType in new PhoneType[] { PhoneType.BUSINESS, PhoneType.HOME, PhoneType.FAX })
@@ -2383,55 +2383,55 @@ namespace ABS
                                 contactNumber.phoneType = phoneType;
 
                                 if (contactNumber.phoneType == PhoneType.BUSINESS)
-                                    contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.businessPhone;
+                                    contactNumber.phoneNumber = absParticipantResponse.participantAccount.demographics.businessPhone;
 
                                 if (contactNumber.phoneType == PhoneType.HOME)
-                                    contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.homePhone;
+                                    contactNumber.phoneNumber = absParticipantResponse.participantAccount.demographics.homePhone;
 
                                 if (contactNumber.phoneType == PhoneType.FAX)
-                                    contactNumber.phoneNumber = absPaticipantResponse.participantAccount.demographics.faxPhone;
+                                    contactNumber.phoneNumber = absParticipantResponse.participantAccount.demographics.faxPhone;
 
                                 if (!string.IsNullOrEmpty(contactNumber.phoneNumber))
-                                    accountInfoSResults.participant.contactInformation.contactInformation.contactNumbers.Add(contactNumber);
+                                    accountInfoResponse.participant.contactInformation.contactInformation.contactNumbers.Add(contactNumber);
                             }
 
-                            accountInfoSResults.participant.contactInformation.contactInformation.emailAddress = absPaticipantResponse.participantAccount.demographics.emailAddress;
-                            accountInfoSResults.participant.contactInformation.contactInformation.unit = absPaticipantResponse.participantAccount.demographics.unit;
-                            sourceAddress.addressLine1 = absPaticipantResponse.participantAccount.demographics.statementAddress.addressLine1;
-                            sourceAddress.addressLine2 = absPaticipantResponse.participantAccount.demographics.statementAddress.addressLine2;
-                            sourceAddress.city = absPaticipantResponse.participantAccount.demographics.statementAddress.city;
-                            sourceAddress.stateProvince = absPaticipantResponse.participantAccount.demographics.statementAddress.stateProvince;
-                            sourceAddress.postalCode = absPaticipantResponse.participantAccount.demographics.statementAddress.postalCode;
-                            sourceAddress.countryCode = absPaticipantResponse.participantAccount.demographics.statementAddress.country;
-                            accountInfoSResults.participant.contactInformation.contactInformation.addresses.Add(sourceAddress);
+                            accountInfoResponse.participant.contactInformation.contactInformation.emailAddress = absParticipantResponse.participantAccount.demographics.emailAddress;
+                            accountInfoResponse.participant.contactInformation.contactInformation.unit = absParticipantResponse.participantAccount.demographics.unit;
+                            sourceAddress.addressLine1 = absParticipantResponse.participantAccount.demographics.statementAddress.addressLine1;
+                            sourceAddress.addressLine2 = absParticipantResponse.participantAccount.demographics.statementAddress.addressLine2;
+                            sourceAddress.city = absParticipantResponse.participantAccount.demographics.statementAddress.city;
+                            sourceAddress.stateProvince = absParticipantResponse.participantAccount.demographics.statementAddress.stateProvince;
+                            sourceAddress.postalCode = absParticipantResponse.participantAccount.demographics.statementAddress.postalCode;
+                            sourceAddress.countryCode = absParticipantResponse.participantAccount.demographics.statementAddress.country;
+                            accountInfoResponse.participant.contactInformation.contactInformation.addresses.Add(sourceAddress);
 
-                            accountInfoSResults.participant.participantConfigurations.accountName = absPaticipantResponse.participantAccount.accountName;
+                            accountInfoResponse.participant.participantConfigurations.accountName = absParticipantResponse.participantAccount.accountName;
                             // Convert.ToBoolean accepts only "True" or "False" (case-insensitive)
                             // for strings, or numbers where non-zero means true; any other text
                             // throws FormatException.
-                            accountInfoSResults.participant.participantConfigurations.issuanceStatus = Convert.ToBoolean(absPaticipantResponse.participantAccount.issuanceStatus);
-                            accountInfoSResults.participant.participantConfigurations.allowRedemption = Convert.ToBoolean(absPaticipantResponse.participantAccount.redemptionStatus);
-                            accountInfoSResults.participant.participantConfigurations.accountCanceled = Convert.ToBoolean(absPaticipantResponse.participantAccount.accountCanceledStatus);
+                            accountInfoResponse.participant.participantConfigurations.issuanceStatus = Convert.ToBoolean(absParticipantResponse.participantAccount.issuanceStatus);
+                            accountInfoResponse.participant.participantConfigurations.allowRedemption = Convert.ToBoolean(absParticipantResponse.participantAccount.redemptionStatus);
+                            accountInfoResponse.participant.participantConfigurations.accountCanceled = Convert.ToBoolean(absParticipantResponse.participantAccount.accountCanceledStatus);
 
                             NameValueParameter nameValuePair = new NameValueParameter();
                             nameValuePair.parameterName = "EmbossLine";
-                            nameValuePair.parameterValue = absPaticipantResponse.participantAccount.embossLine;
+                            nameValuePair.parameterValue = absParticipantResponse.participantAccount.embossLine;
 
-                            accountInfoSResults.participant.participantConfigurations.participantMiscConfigurations = new Collection<NameValueParameter>();
-                            accountInfoSResults.participant.participantConfigurations.participantMiscConfigurations.Add(nameValuePair);
+                            accountInfoResponse.participant.participantConfigurations.participantMiscConfigurations = new Collection<NameValueParameter>();
+                            accountInfoResponse.participant.participantConfigurations.participantMiscConfigurations.Add(nameValuePair);
                             // Populate status
-                            accountInfoSResults.status = this.PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
+                            accountInfoResponse.status = this.PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
 
                             #endregion
                         }
-                        else if (absPaticipantResponse.participantInfoFailure != null)
-                            accountInfoSResults.status = this.GetMarsStatusFromABSResponse(absPaticipantResponse.participantInfoFailure, absPaticipantResponse.publicMessage);
+                        else if (absParticipantResponse.participantInfoFailure != null)
+                            accountInfoResponse.status = this.GetMarsStatusFromABSResponse(absParticipantResponse.participantInfoFailure, absParticipantResponse.publicMessage);
                     }
                 }
                 else
                 {
                     // Add response status to the response
-                    accountInfoSResults.status = serviceStatus;
+                    accountInfoResponse.status = serviceStatus;
                 }
 
             }
@@ -3009,10 +3009,10 @@ namespace ABS
         /// <summary>
         /// Calls the ABS Webservice for the Participant Info Request
         /// </summary>
-        /// <param name="absParticipantinfoRequest">ABS Participant Info Request Object</param>
+        /// <param name="absParticipantInfoRequest">ABS Participant Info Request Object</param>
         /// <param name="serviceCallStatus">Service Call Status</param>
         /// <returns>ABS Participant Info Response Object</returns>
-        private ParticipantInfoResponse InitializeABSForGetParticipantInfo(ParticipantInfoRequest absParticipantinfoRequest, out ServiceStatus serviceCallStatus)
+        private ParticipantInfoResponse InitializeABSForGetParticipantInfo(ParticipantInfoRequest absParticipantInfoRequest, out ServiceStatus serviceCallStatus)
         {
             ABSWebServiceClient absWebServiceClient = null;
             ParticipantInfoResponse absGetParticipantInfoResponse = null;
@@ -3026,9 +3026,9 @@ namespace ABS
                 InitializeProviderEvent(this.marsEvent, "getParticipantInfo");
                 absWebServiceClient = new ABSWebServiceClient();
 
-                EventServiceHelper.MakeLogEntry("Sending participant Request to ABS", this.providerEvent, AppDomain.CurrentDomain.FriendlyName, absParticipantinfoRequest, Severity.Verbose);
+                EventServiceHelper.MakeLogEntry("Sending participant Request to ABS", this.providerEvent, AppDomain.CurrentDomain.FriendlyName, absParticipantInfoRequest, Severity.Verbose);
                 this.providerEvent.StartDateTime = DateTime.Now; //To log the time closer to the actual WS call
-                absGetParticipantInfoResponse = absWebServiceClient.getParticipantInfo(absParticipantinfoRequest);
+                absGetParticipantInfoResponse = absWebServiceClient.getParticipantInfo(absParticipantInfoRequest);
                 UpdateProviderEvent(Mode.OUTBOUND);
 
                 EventServiceHelper.MakeLogEntry("Received ParticipantResponse from ABS", this.providerEvent, AppDomain.CurrentDomain.FriendlyName, absGetParticipantInfoResponse, Severity.Verbose);
