@@ -463,7 +463,7 @@ namespace ABS
                                 // Braces are removed even when a key does not match, and because
                                 // stripping runs inside the loop, nothing is stripped when the
                                 // dictionary is empty.
-                                statusDescription = statusDescription.Replace(string.Format("{0}", entry.Key), entry.Value);
+                                statusDescription = statusDescription.Replace(entry.Key, entry.Value);
                                 statusDescription = statusDescription.Replace("{", "");
                                 statusDescription = statusDescription.Replace("}", "");
                             }

@@ -841,7 +841,7 @@ namespace ABS
                     // A code that does not parse as an integer becomes 0, so a malformed code
                     // cannot be told apart from a literal 0.
                     returnStatus.StatusCode = (
-                        int.TryParse(resValues[0], out rtnCode) == true ? rtnCode : 0);
+                        int.TryParse(resValues[0], out rtnCode) ? rtnCode : 0);
                     if (populateDetailedMessage)
                     {
                         detailedMessage = resValues[1];
@@ -854,7 +854,7 @@ namespace ABS
                                 // becomes "500". Because braces are stripped on every pass, a
                                 // placeholder whose key was not supplied is left as its bare name
                                 // without braces.
-                                detailedMessage = detailedMessage.Replace(string.Format("{0}", parameter.Key), parameter.Value);
+                                detailedMessage = detailedMessage.Replace(parameter.Key, parameter.Value);
                                 detailedMessage = detailedMessage.Replace("{", "");
                                 detailedMessage = detailedMessage.Replace("}", "");
                             }
@@ -2345,7 +2345,7 @@ namespace ABS
                             // non-empty. The names used here differ from the names
                             // BuildIssuePointsRequest reads ("SubClient", "Product",
                             // "ParticipantNumber").
-                            if(absParticipantResponse.clientNumber.ToString().Length>0)
+                            if (absParticipantResponse.clientNumber.Length > 0)
                             {
                                 AccountParm clientNumberAccountParms = new AccountParm();
                                 clientNumberAccountParms.parmName = "clientNumber";
@@ -2353,7 +2353,7 @@ namespace ABS
                                 accountInfoResponse.participant.participantIdentity.accountParms.Add(clientNumberAccountParms);
                             }
 
-                            if (absParticipantResponse.productNumber.ToString().Length > 0)
+                            if (absParticipantResponse.productNumber.Length > 0)
                             {
                                 AccountParm productNumberAccountParms = new AccountParm();
                                 productNumberAccountParms.parmName = "productNumber";
@@ -2361,7 +2361,7 @@ namespace ABS
                                 accountInfoResponse.participant.participantIdentity.accountParms.Add(productNumberAccountParms);
                             }
 
-                            if (absParticipantResponse.participantNumber.ToString().Length > 0)
+                            if (absParticipantResponse.participantNumber.Length > 0)
                             {
                                 AccountParm participantNumberAccountParms = new AccountParm();
                                 participantNumberAccountParms.parmName = "paxNumber";
