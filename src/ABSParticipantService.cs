@@ -77,23 +77,23 @@ namespace ABS
 
         public Obvifen.MMS.Entities.Participant.ParticipantDemographicsSearchResult ParticipantDemographics(ImplementationDataObject data)
         {
-            Obvifen.MMS.Entities.Participant.ParticipantDemographicsSearchResult getParticipantInformationResponse = null;
+            Obvifen.MMS.Entities.Participant.ParticipantDemographicsSearchResult participantDemographicsResponse = null;
             try
             {
-                getParticipantInformationResponse = ParticipantDemographics(data.MethodData as string, data.appData, data.iEvent);
+                participantDemographicsResponse = ParticipantDemographics(data.MethodData as string, data.appData, data.iEvent);
             }
             catch (Exception ex)
             {
-                if (getParticipantInformationResponse == null) getParticipantInformationResponse = new Obvifen.MMS.Entities.Participant.ParticipantDemographicsSearchResult();
+                if (participantDemographicsResponse == null) participantDemographicsResponse = new Obvifen.MMS.Entities.Participant.ParticipantDemographicsSearchResult();
                 Dictionary<string, string> parameters = new Dictionary<string, string>();
                 parameters.Add("ExternalServiceCallName", "ABS");
                 parameters.Add("ErrorCode", GetStatusCodeFromErrorMessage(ErrorFields.PROCESS_FAILURE).ToString());
                 parameters.Add("ErrorDescription", "ProcessingError");
-                getParticipantInformationResponse.status = this.PopulateStatus(ErrorFields.PROCESS_FAILURE, parameters, true);
+                participantDemographicsResponse.status = this.PopulateStatus(ErrorFields.PROCESS_FAILURE, parameters, true);
                 EventServiceHelper.MakeLogEntry("ProcessingError", marsEvent, ex, AppDomain.CurrentDomain.FriendlyName, Obvifen.MMS.Entities.Performance.Severity.ERROR);
             }
 
-            return getParticipantInformationResponse;
+            return participantDemographicsResponse;
         }
 
         public Obvifen.MMS.Entities.Participant.ParticipantTokenSearchResult ParticipantToken(ImplementationDataObject data)
@@ -275,7 +275,7 @@ namespace ABS
 
         }
 
-        private ChangeParticipantRequest BuildChangeParticipantRequest(ParticipantIdentity participantIdentity, Obvifen.MMS.Entities.Participant.ParticipantDemographics participantDemographics, ClientTransactionDetails clientTransactionDetails, ApplicationData applicationData, ParticipantConfigurations participantConfigurations, Collection<Obvifen.MMS.Entities.Common.NameValueParameter> ConfigureParticipantDescriptions)
+        private ChangeParticipantRequest BuildChangeParticipantRequest(ParticipantIdentity participantIdentity, Obvifen.MMS.Entities.Participant.ParticipantDemographics participantDemographics, ClientTransactionDetails clientTransactionDetails, ApplicationData applicationData, ParticipantConfigurations participantConfigurations, Collection<Obvifen.MMS.Entities.Common.NameValueParameter> configureParticipantDescriptions)
         {
             ChangeParticipantRequest absRequest = null;
             try
@@ -388,13 +388,13 @@ namespace ABS
                         else if (participantConfigurations.accountCanceled == null) absRequest.participantAccount.accountCanceledStatus = "N";
                     }
 
-                    if (ConfigureParticipantDescriptions != null && ConfigureParticipantDescriptions.Count > 0)
+                    if (configureParticipantDescriptions != null && configureParticipantDescriptions.Count > 0)
                     {
-                        if (ConfigureParticipantDescriptions.Any(cd => cd.parameterName.Equals("indicativeData1", StringComparison.CurrentCultureIgnoreCase)))
-                            absRequest.indicativeData1 = ConfigureParticipantDescriptions.FirstOrDefault(cd => cd.parameterName.Equals("indicativeData1", StringComparison.CurrentCultureIgnoreCase)).parameterValue;
+                        if (configureParticipantDescriptions.Any(cd => cd.parameterName.Equals("indicativeData1", StringComparison.CurrentCultureIgnoreCase)))
+                            absRequest.indicativeData1 = configureParticipantDescriptions.FirstOrDefault(cd => cd.parameterName.Equals("indicativeData1", StringComparison.CurrentCultureIgnoreCase)).parameterValue;
 
-                        if (ConfigureParticipantDescriptions.Any(cd => cd.parameterName.Equals("indicativeData2", StringComparison.CurrentCultureIgnoreCase)))
-                            absRequest.indicativeData2 = ConfigureParticipantDescriptions.FirstOrDefault(cd => cd.parameterName.Equals("indicativeData2", StringComparison.CurrentCultureIgnoreCase)).parameterValue;
+                        if (configureParticipantDescriptions.Any(cd => cd.parameterName.Equals("indicativeData2", StringComparison.CurrentCultureIgnoreCase)))
+                            absRequest.indicativeData2 = configureParticipantDescriptions.FirstOrDefault(cd => cd.parameterName.Equals("indicativeData2", StringComparison.CurrentCultureIgnoreCase)).parameterValue;
 
                     }
                 }
@@ -409,7 +409,7 @@ namespace ABS
         }
 
         private ServiceStatus ValidateChangeParticipantRequest(ParticipantIdentity participantIdentity, Obvifen.MMS.Entities.Participant.ParticipantDemographics participantDemographics,
-            ClientTransactionDetails clientTransactionDetails, ApplicationData applicationData, ParticipantConfigurations participantConfigurations, Collection<Obvifen.MMS.Entities.Common.NameValueParameter> ConfigureParticipantDescriptions)
+            ClientTransactionDetails clientTransactionDetails, ApplicationData applicationData, ParticipantConfigurations participantConfigurations, Collection<Obvifen.MMS.Entities.Common.NameValueParameter> configureParticipantDescriptions)
         {
             ServiceStatus validationStatus = null;
             try
@@ -548,10 +548,10 @@ namespace ABS
 
                 serviceCallStatus = this.PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
             }
-            catch (System.ServiceModel.FaultException<WebServiceException> ex1)
+            catch (System.ServiceModel.FaultException<WebServiceException> faultException)
             {
                 UpdateProviderEvent(Obvifen.MMS.Entities.Performance.Mode.FAILURE);
-                serviceCallStatus = GetMarsStatusFromWebServiceException(ex1.Detail, out detailedExceptionMessage);
+                serviceCallStatus = GetMarsStatusFromWebServiceException(faultException.Detail, out detailedExceptionMessage);
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, AppDomain.CurrentDomain.FriendlyName, detailedExceptionMessage, Obvifen.MMS.Entities.Performance.Severity.ERROR);
             }
             catch (System.ServiceModel.FaultException ex)
@@ -757,35 +757,35 @@ namespace ABS
             return true;
         }
 
-        private ServiceStatus GetMarsStatusFromABSResponse(ChangeParticipantFailure ChangeParticipantFailureResponse, string publicMessage)
+        private ServiceStatus GetMarsStatusFromABSResponse(ChangeParticipantFailure changeParticipantFailureResponse, string publicMessage)
         {
             ServiceStatus status = null;
             try
             {
-                if (ChangeParticipantFailureResponse != null)
+                if (changeParticipantFailureResponse != null)
                 {
                     // The checks run in a fixed priority order, and only the first flag that is
                     // set decides the status. For example, a response with both projectNumberError
                     // and validationError set reports CLIENT_BILLING_ERROR.
-                    if (ChangeParticipantFailureResponse.clientNumberError || ChangeParticipantFailureResponse.productNumberError || ChangeParticipantFailureResponse.participantNumberError)
+                    if (changeParticipantFailureResponse.clientNumberError || changeParticipantFailureResponse.productNumberError || changeParticipantFailureResponse.participantNumberError)
                     {
                         status = PopulateStatus(ErrorFields.PARTICIPANT_ERROR, null, true);
                         status.DisplayMessage = publicMessage;
                         return status;
                     }
-                    else if (ChangeParticipantFailureResponse.projectNumberError || ChangeParticipantFailureResponse.subprojectNumberError)
+                    else if (changeParticipantFailureResponse.projectNumberError || changeParticipantFailureResponse.subprojectNumberError)
                     {
                         status = PopulateStatus(ErrorFields.CLIENT_BILLING_ERROR, null, true);
                         status.DisplayMessage = publicMessage;
                         return status;
                     }
-                    else if (ChangeParticipantFailureResponse.externalReferenceNumberError)
+                    else if (changeParticipantFailureResponse.externalReferenceNumberError)
                     {
                         status = PopulateStatus(ErrorFields.INVALID_TRANSACTIONID, null, true);
                         status.DisplayMessage = publicMessage;
                         return status;
                     }
-                    else if (ChangeParticipantFailureResponse.externalMerchantNumberError)
+                    else if (changeParticipantFailureResponse.externalMerchantNumberError)
                     {
                         Dictionary<string, string> parameters = new Dictionary<string, string>();
                         parameters.Add("ExternalServiceCallName", "ABS");
@@ -795,7 +795,7 @@ namespace ABS
                         status.DisplayMessage = publicMessage;
                         return status;
                     }
-                    else if (ChangeParticipantFailureResponse.preexistingTransactionError)
+                    else if (changeParticipantFailureResponse.preexistingTransactionError)
                     {
                         // A duplicate transaction is reported as FAILOVER_SUCCESS. The caller uses
                         // that status code to copy preexistingAccountNumber into the result, so
@@ -805,15 +805,15 @@ namespace ABS
                         status.DisplayMessage = publicMessage;
                         return status;
                     }
-                    else if (ChangeParticipantFailureResponse.validationError)
+                    else if (changeParticipantFailureResponse.validationError)
                     {
                         // No template description is used here; instead, the detailed message is
                         // built from the service's own validation messages, each followed by "; ".
                         status = PopulateStatus(ErrorFields.DATA_VALIDATION_ERROR, null, false);
-                        if (ChangeParticipantFailureResponse.validationErrorType != null && ChangeParticipantFailureResponse.validationErrorType.Length > 0)
+                        if (changeParticipantFailureResponse.validationErrorType != null && changeParticipantFailureResponse.validationErrorType.Length > 0)
                         {
                             StringBuilder sb = new StringBuilder();
-                            foreach (ValidationErrorType errorType in ChangeParticipantFailureResponse.validationErrorType)
+                            foreach (ValidationErrorType errorType in changeParticipantFailureResponse.validationErrorType)
                             {
                                 sb.Append(errorType.errorTypeMessage);
                                 sb.Append("; ");
@@ -828,7 +828,7 @@ namespace ABS
                     {
                         status = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                         status.DisplayMessage = publicMessage;
-                        status.DetailedMessage.Add(ChangeParticipantFailureResponse.failureMessage);
+                        status.DetailedMessage.Add(changeParticipantFailureResponse.failureMessage);
 
                     }
                 }
