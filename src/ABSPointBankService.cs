@@ -561,7 +561,7 @@ namespace ABS
         /// <summary>
         /// Webservice method to Issue Points
         /// </summary>
-        /// <param name="issuePointRequest">Issue Point Object</param>
+        /// <param name="searchOptions">Issue Point Object</param>
         /// <returns>Search Result Object</returns>
         public IssuePointsSearchResult IssuePoints(IssuePointsSearchOptions searchOptions, ApplicationData appData, IEvent iEvent)
         {
@@ -643,7 +643,7 @@ namespace ABS
         /// <summary>
         /// Webservice method to Redeem Points 
         /// </summary>
-        /// <param name="redeemPtsRequest">Redeem Point Object</param>
+        /// <param name="searchOptions">Redeem Point Object</param>
         /// <returns>Serarch Result object</returns>
         public RedeemPointsSearchResult RedeemPoints(RedeemPointsSearchOptions searchOptions, ApplicationData appData, IEvent iEvent)
         {
@@ -686,7 +686,7 @@ namespace ABS
         /// <summary>
         /// Webservice method to Return Points 
         /// </summary>
-        /// <param name="redeemPtsRequest">Return Point Object</param>
+        /// <param name="searchOptions">Return Point Object</param>
         /// <returns>Serarch Result object</returns>
         public ReturnPointsSearchResult ReturnPoints(ReturnPointsSearchOptions searchOptions, ApplicationData appData, IEvent iEvent)
         {
@@ -726,7 +726,7 @@ namespace ABS
         /// <summary>
         /// Webservice method to Reverse Points
         /// </summary>
-        /// <param name="reversePointsRequest">Reverse Point Object</param>
+        /// <param name="searchOptions">Reverse Point Object</param>
         /// <returns>Search Result Object</returns>
         public ReversePointsSearchResult ReversePoints(ReversePointsSearchOptions searchOptions, ApplicationData appData, IEvent iEvent)
         {
@@ -767,7 +767,7 @@ namespace ABS
         /// <summary>
         /// Webservice method to Get Transaction History
         /// </summary>
-        /// <param name="getTransactionRequest">Get Transaction request object</param>
+        /// <param name="searchOptions">Get Transaction request object</param>
         /// <returns>Search Result Object</returns>
         public TransactionSearchResult TransactionHistory(TransactionSearchOptions searchOptions, ApplicationData appData, IEvent iEvent)
         {
@@ -1752,7 +1752,7 @@ namespace ABS
         /// <summary>
         /// Build the account request for the ABS service
         /// </summary>
-        /// <param name="redeemPoints">ParticipantIdentity object that contains Client number, Product number, Participant number info</param>
+        /// <param name="searchOptions">Redeem Point Options</param>
         /// <returns>PointRedeemRequest object</returns>
         private RedeemPointsRequest BuildRedeemPointRequest(RedeemPointsSearchOptions searchOptions, ApplicationData applicationData)
         {
@@ -1793,7 +1793,7 @@ namespace ABS
         /// <summary>
         ///  Build the account request for the ABS service
         /// </summary>
-        /// <param name="returnPoints">ParticipantIdentity object that contains Client number, Product number, Participant number info</param>
+        /// <param name="searchOptions">Return Point Options</param>
         /// <returns>PointReturnRequest object</returns>
         private ReturnPointsRequest BuildReturnPointRequest(ReturnPointsSearchOptions searchOptions, ApplicationData applicationData)
         {
@@ -1836,7 +1836,7 @@ namespace ABS
         /// <summary>
         /// Build the account GetAccountInfo request for the ABS service
         /// </summary>
-        /// <param name="getAccountInfoRequest">ParticipantIdentity object that contains Client number, Product number, Participant number info</param>
+        /// <param name="participantIdentity">ParticipantIdentity object that contains Client number, Product number, Participant number info</param>
         /// <returns>AccountInfoRequest object</returns>
         private AccountInfoRequest BuildAccountInfoRequest(ParticipantIdentity participantIdentity, ApplicationData applicationData)
         {
@@ -2020,7 +2020,7 @@ namespace ABS
         /// <summary>
         ///  Build the account request for the ABS service
         /// </summary>
-        /// <param name="getTransactionRequest">ParticipantIdentity object that contains Client number, Product number, Participant number info</param>
+        /// <param name="participantIdentity">ParticipantIdentity object that contains Client number, Product number, Participant number info</param>
         /// <returns>StatementRequest object</returns>
         private StatementRequest BuildStatementRequest(TransactionSearchCriteria searchCriteria, ParticipantIdentity participantIdentity, ApplicationData applicationData)
         {
